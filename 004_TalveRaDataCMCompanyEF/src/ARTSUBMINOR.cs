@@ -1,0 +1,18 @@
+using System;
+
+namespace TalveRa.Data.CMCompanyEF
+{
+    public class ARTSUBMINOR
+    {
+    #region Properties
+        public short VERSION { get; set; }
+        public int UID { get; set; }
+        public string MAJREF { get; set; }
+        public string MINREF { get; set; }
+        public string DESCRIP { get; set; }
+        public DateTime? MOD_DATE { get; set; }
+        public string MOD_BY { get; set; }
+        #endregion Properties
+
+    }
+}

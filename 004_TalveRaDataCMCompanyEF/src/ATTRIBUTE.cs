@@ -1,0 +1,19 @@
+using System;
+
+namespace TalveRa.Data.CMCompanyEF
+{
+    public class ATTRIBUTE
+    {
+    #region Properties
+        public short VERSION { get; set; }
+        public int UID { get; set; }
+        public int TABLEID { get; set; }
+        public int ATTRIBUTEID { get; set; }
+        public string REF { get; set; }
+        public string DESCRIP { get; set; }
+        public DateTime? MOD_DATE { get; set; }
+        public string MOD_BY { get; set; }
+        #endregion Properties
+
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace TalveRa.Data.CMCompanyEF
+{
+    public class AUTHSTATU
+    {
+    #region Properties
+        public string REF { get; set; }
+        public string DESCRIPT { get; set; }
+        public DateTime? MOD_DATE { get; set; }
+        public string MOD_BY { get; set; }
+        public short VERSION { get; set; }
+        public int UID { get; set; }
+        #endregion Properties
+
+    }
+}

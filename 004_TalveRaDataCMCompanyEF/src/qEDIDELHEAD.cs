@@ -1,0 +1,157 @@
+using System;
+
+namespace TalveRa.Data.CMCompanyEF
+{
+    /// <summary>
+    /// One row per order header with the same header and address columns as the detail records but
+    /// no line, product or pricing columns.
+    /// </summary>
+    public class qEDIDELHEAD
+    {
+        public int BILLUID { get; set; }
+        public string Season { get; set; }
+        public string Account { get; set; }
+        public DateTime? OrderDate { get; set; }
+        public int OrderNo { get; set; }
+        public string OrderType { get; set; }
+        public string SpecialInst { get; set; }
+        public DateTime? DespatchDate { get; set; }
+        public string DespatchMethod { get; set; }
+        public string DespatchRef { get; set; }
+        public short? NumCartons { get; set; }
+        public string CurrCode { get; set; }
+        public decimal? Freight { get; set; }
+        public string CustomerPO { get; set; }
+        public string OrderPicker { get; set; }
+        public string SalesForce1 { get; set; }
+        public string SalesForce2 { get; set; }
+        public string SalesForce3 { get; set; }
+        public short? WareHouse { get; set; }
+        public short? OveridingTrade { get; set; }
+        public double? OveridingDiscount { get; set; }
+        public string EDIAccount { get; set; }
+        public int? EDINumber { get; set; }
+        public int? EDIBatch { get; set; }
+        public DateTime? EDIDate { get; set; }
+        public string EDILOcation { get; set; }
+        public string OrderEntryBy { get; set; }
+        public string ExtOrderNum { get; set; }
+        /// <summary>
+        /// Nullable, matching qEDIDELDETAIL but not qEDIDELDETAILSS.
+        /// </summary>
+        public int? OriginalOrderNo { get; set; }
+        /// <summary>
+        /// A double rather than a decimal, so converting currency amounts with it can bring in
+        /// binary rounding.
+        /// </summary>
+        public double ExchangeRate { get; set; }
+        public short PackType { get; set; }
+        public string OrderCategory { get; set; }
+        public decimal FreightAllow { get; set; }
+        public int? Units { get; set; }
+        public short? Tickets { get; set; }
+        /// <summary>
+        /// Non-nullable, unlike the other header dates: a null in the source column cannot be held
+        /// here.
+        /// </summary>
+        public DateTime ReqDespDate { get; set; }
+        public System.Nullable<DateTime> DateConfirmed { get; set; }
+        public string ProcType { get; set; }
+        public string InclusionList { get; set; }
+        public string CU_NAME { get; set; }
+        public string CU_ADDRESS1 { get; set; }
+        public string CU_ADDRESS2 { get; set; }
+        public string CU_ADDRESS3 { get; set; }
+        public string CU_ADDRESS4 { get; set; }
+        public string CU_ADDRESS5 { get; set; }
+        public string CU_COUNTRY { get; set; }
+        public string CU_POST_ZIP { get; set; }
+        public string CU_SHIPADD1 { get; set; }
+        public string CU_SHIPADD2 { get; set; }
+        public string CU_SHIPADD3 { get; set; }
+        public string CU_SHIPADD4 { get; set; }
+        public string CU_SHIPADD5 { get; set; }
+        public string CU_SHIPADD6 { get; set; }
+        public string CU_SHIPCOUNTRY { get; set; }
+        public string CU_SHIPPOST { get; set; }
+        public string CU_CONTACT { get; set; }
+        public string CU_PHONE { get; set; }
+        public string CU_FAX { get; set; }
+        public string CU_EMAIL { get; set; }
+        public string CU_HEADOFFICE { get; set; }
+        public string CU_INV_TO { get; set; }
+        public string CU_TAXNUMB { get; set; }
+        public string CU_ANALCODE { get; set; }
+        public string CU_EDI_LOCS { get; set; }
+        public string CU_ANALYSIS_REF { get; set; }
+        public string CU_EXCLGRP { get; set; }
+        public string CU_INTRASTATCODE { get; set; }
+        /// <summary>
+        /// The SA_ columns hold the branch delivery address and are separate from the customer's
+        /// own CU_SHIP columns.
+        /// </summary>
+        public string BRANCH { get; set; }
+        public string SA_SHIPNAME { get; set; }
+        public string SA_SHIPADD1 { get; set; }
+        public string SA_SHIPADD2 { get; set; }
+        public string SA_SHIPADD3 { get; set; }
+        public string SA_SHIPADD4 { get; set; }
+        public string SA_SHIPADD5 { get; set; }
+        public string SA_SHIPCOUNTRY { get; set; }
+        public string SA_SHIPPOST { get; set; }
+        public string HO_NAME { get; set; }
+        public string HO_ADDRESS1 { get; set; }
+        public string HO_ADDRESS2 { get; set; }
+        public string HO_ADDRESS3 { get; set; }
+        public string HO_ADDRESS4 { get; set; }
+        public string HO_ADDRESS5 { get; set; }
+        public string HO_COUNTRY { get; set; }
+        public string HO_POST_ZIP { get; set; }
+        public string HO_SHIPADD1 { get; set; }
+        public string HO_SHIPADD2 { get; set; }
+        public string HO_SHIPADD3 { get; set; }
+        public string HO_SHIPADD4 { get; set; }
+        public string HO_SHIPADD5 { get; set; }
+        public string HO_SHIPADD6 { get; set; }
+        public string HO_SHIPCOUNTRY { get; set; }
+        public string HO_SHIPPOST { get; set; }
+        public string HO_CONTACT { get; set; }
+        public string HO_PHONE { get; set; }
+        public string HO_FAX { get; set; }
+        public string HO_EMAIL { get; set; }
+        public string HO_TAXNUMB { get; set; }
+        public string HO_ANALCODE { get; set; }
+        public string HO_EDI_LOCS { get; set; }
+        public string HO_ANALYSIS { get; set; }
+        public string HO_EXCLGRP { get; set; }
+        public string HO_INTRASTATCODE { get; set; }
+        /// <summary>
+        /// EDI_ columns hold the trading-partner record and EM_ columns a second address block with
+        /// its own mailbox and batch counter.
+        /// </summary>
+        public int? EDI_NUMBER { get; set; }
+        public string EDI_MAILBOX { get; set; }
+        public string EDI_NAME { get; set; }
+        public string EDI_ADDRESS1 { get; set; }
+        public string EDI_ADDRESS2 { get; set; }
+        public string EDI_ADDRESS3 { get; set; }
+        public string EDI_ADDRESS4 { get; set; }
+        public string EDI_POSTCODE { get; set; }
+        public int? EDI_LASTBATCH { get; set; }
+        public string EDI_SUPPLIERACCOUNT { get; set; }
+        public string EM_MAILBOX { get; set; }
+        public string EM_NAME { get; set; }
+        public string EM_ADDRESS1 { get; set; }
+        public string EM_ADDRESS2 { get; set; }
+        public string EM_ADDRESS3 { get; set; }
+        public string EM_ADDRESS4 { get; set; }
+        public string EM_POSTZIP { get; set; }
+        public int? EM_LASTBATCH { get; set; }
+        public string EM_VATNUM { get; set; }
+        /// <summary>
+        /// Cased CU_CustCode here but CU_CUSTCODE in the detail records, so code matching on the
+        /// exact name must use the right spelling.
+        /// </summary>
+        public string CU_CustCode { get; set; }
+    }
+}

@@ -1,0 +1,162 @@
+using System;
+namespace TalveRa.Data.CMCompanyEF {
+   /// <summary>
+   /// Flat record per exported release header, with the same fields as the order header. It is a
+   /// separate type, so a field added to one header must be added to the other by hand.
+   /// </summary>
+   public class qEXPORTRELEASEHEADER
+   {
+      /// <summary>
+      /// As on the order header, UID and ORDERNUM read as 0 when unset, and a zero order number
+      /// cannot be told apart from a missing one.
+      /// </summary>
+      public int UID { get; set ; }
+      public short VERSION { get; set ; }
+      public string SEASON { get; set ; }
+      public string ACCOUNT { get; set ; }
+      public int ORDERNUM { get; set ; }
+      public Nullable<int> UNITS { get; set ; }
+      public Nullable<decimal> WHOLSALE { get; set ; }
+      public Nullable<short> TICKETS { get; set ; }
+      public string ORD_TYPE { get; set ; }
+      public Nullable<int> DISPLAY { get; set ; }
+      public Nullable<bool> MULTIPLE { get; set ; }
+      public Nullable<System.DateTime> ORD_DATE { get; set ; }
+      public string SFORCE1 { get; set ; }
+      public string SFORCE2 { get; set ; }
+      public string SFORCE3 { get; set ; }
+      public string COMSCHM1 { get; set ; }
+      public string COMSCHM2 { get; set ; }
+      public string COMSCHM3 { get; set ; }
+      public string COMSTYL1 { get; set ; }
+      public string COMSTYL2 { get; set ; }
+      public string COMSTYL3 { get; set ; }
+      public Nullable<double> RATE_1 { get; set ; }
+      public Nullable<double> RATE_2 { get; set ; }
+      public Nullable<double> RATE_3 { get; set ; }
+      public string CUST_PO { get; set ; }
+      public string SPECINST { get; set ; }
+      public Nullable<bool> WRAPPED { get; set ; }
+      public Nullable<System.DateTime> DESPDATE { get; set ; }
+      public string DESPMETH { get; set ; }
+      public string DESP_REF { get; set ; }
+      public Nullable<short> CARTONS { get; set ; }
+      public Nullable<short> SUBSTYPE { get; set ; }
+      public Nullable<bool> PRINTED { get; set ; }
+      public Nullable<System.DateTime> PRINDATE { get; set ; }
+      public Nullable<bool> DETSPRIN { get; set ; }
+      public Nullable<System.DateTime> DETSDATE { get; set ; }
+      public Nullable<bool> LABSPRIN { get; set ; }
+      public Nullable<System.DateTime> LABSDATE { get; set ; }
+      public string DETSTYPE { get; set ; }
+      public Nullable<bool> ISCONF { get; set ; }
+      public Nullable<System.DateTime> DATECONF { get; set ; }
+      public Nullable<bool> NO_TRADE { get; set ; }
+      public Nullable<decimal> FREIGHT { get; set ; }
+      public Nullable<bool> IN_USE { get; set ; }
+      public Nullable<System.DateTime> MOD_DATE { get; set ; }
+      public string MOD_BY { get; set ; }
+      public Nullable<short> WAREHSE { get; set ; }
+      public Nullable<short> OVERTRADE { get; set ; }
+      public Nullable<double> OVERTRADERATE { get; set ; }
+      public string LOAD_BY { get; set ; }
+      public string PICKER { get; set ; }
+      public Nullable<bool> TICKPRIN { get; set ; }
+      public Nullable<System.DateTime> TICKDATE { get; set ; }
+      public string PROCTYPE { get; set ; }
+      public Nullable<bool> CARTONSALLOC { get; set ; }
+      public string EXTORDERNUM { get; set ; }
+      public Nullable<int> ORIORDERNUM { get; set ; }
+      public string EDIACCOUNT { get; set ; }
+      public Nullable<int> EDINUMBER { get; set ; }
+      public Nullable<int> EDILASTBATCH { get; set ; }
+      public Nullable<System.DateTime> EDILASTDATE { get; set ; }
+      public string EDILOCATION { get; set ; }
+      public Nullable<bool> EXPORTED { get; set ; }
+      public string CURRCODE { get; set ; }
+      /// <summary>
+      /// EXCHRATE defaults to 0 when unset; conversions dividing by it must guard against that.
+      /// </summary>
+      public double EXCHRATE { get; set ; }
+      public bool NOROYALTY { get; set ; }
+      public short PACKTYPE { get; set ; }
+      public bool PINVPRT { get; set ; }
+      /// <summary>
+      /// Non-nullable dates default to DateTime.MinValue (1 Jan 0001) when unset, which a SQL
+      /// datetime column rejects and which is not a real date.
+      /// </summary>
+      public System.DateTime PINVDATE { get; set ; }
+      public string INCLIST { get; set ; }
+      public string ORDERTYPE { get; set ; }
+      public System.DateTime INVOICEDATE { get; set ; }
+      public System.DateTime REQDESPDATE { get; set ; }
+      public System.DateTime EXPORTDATE { get; set ; }
+      public bool SPLITPICK { get; set ; }
+      /// <summary>
+      /// RELEASED is nullable, so a release record can have no stated release flag; code should not
+      /// take null as true.
+      /// </summary>
+      public Nullable<bool> RELEASED { get; set ; }
+      public Nullable<System.DateTime> RELEASEDATE { get; set ; }
+      public string STATUS { get; set ; }
+      public string HOLDREASON { get; set ; }
+      public string ORDCODE { get; set ; }
+      public Nullable<bool> PICKED { get; set ; }
+      public string PICKDEVICE { get; set ; }
+      public string OTRADEDIS { get; set ; }
+      public Nullable<short> OALTPRICE { get; set ; }
+      public string NOTES { get; set ; }
+      public Nullable<short> PICKNUM { get; set ; }
+      public string EDITRACK { get; set ; }
+      public Nullable<short> BROKER { get; set ; }
+      public Nullable<bool> BULKORDER { get; set ; }
+      public string SHIPPINGTRACK { get; set ; }
+      public Nullable<System.DateTime> APPSENT { get; set ; }
+      public Nullable<System.DateTime> APPREC { get; set ; }
+      public string OCASHDIS { get; set ; }
+      /// <summary>
+      /// FREIGHTALLOW reads 0 when unset, unlike the nullable FREIGHT.
+      /// </summary>
+      public decimal FREIGHTALLOW { get; set ; }
+      public Nullable<short> NORESTRICTIONS { get; set ; }
+      public Nullable<bool> FOB { get; set ; }
+      public System.DateTime ENTRYDATE { get; set ; }
+      public Nullable<int> SHIPWITH { get; set ; }
+      public string SEASONNAME { get; set ; }
+      public string NAME { get; set ; }
+      public string ADDRESS1 { get; set ; }
+      public string ADDRESS2 { get; set ; }
+      public string ADDRESS3 { get; set ; }
+      public string ADDRESS4 { get; set ; }
+      public string ADDRESS5 { get; set ; }
+      public string POST_ZIP { get; set ; }
+      public string CONTACT { get; set ; }
+      public string PHONE { get; set ; }
+      public string FAX { get; set ; }
+      public string EMAIL { get; set ; }
+      public string H_OFFICE { get; set ; }
+      public string HONAME { get; set ; }
+      public string HOADD1 { get; set ; }
+      public string HOADD2 { get; set ; }
+      public string HOADD3 { get; set ; }
+      public string HOADD4 { get; set ; }
+      public string HOADD5 { get; set ; }
+      public string HOPOST { get; set ; }
+      public string ALT_RETS { get; set ; }
+      public Nullable<short> ALTPRICE { get; set ; }
+      /// <summary>
+      /// The field order differs from the order header (BRANCHNO comes after INCOTERMS here); code
+      /// mapping by position rather than by name would shift these values.
+      /// </summary>
+      public Nullable<int> EDILASTBATCHORDER { get; set ; }
+      public Nullable<System.DateTime> EDILASTDATEORDER { get; set ; }
+      public Nullable<bool> SHIPDOCEMAILED { get; set ; }
+      public Nullable<System.DateTime> SHIPDOCEMAILEDDATE { get; set ; }
+      public string INCOTERMS { get; set ; }
+      public string BRANCHNO { get; set ; }
+      public string CUSTCODE { get; set ; }
+      public qEXPORTRELEASEHEADER()
+      {
+      }
+   }
+}

@@ -1,0 +1,53 @@
+using System;
+
+namespace TalveRa.Data.CMCompanyEF
+{
+    /// <summary>
+    /// First-level sales-force heading row, plus the names of its division and region.
+    /// </summary>
+    public class qSFORHEAD1
+    {
+        public short VERSION { get; set; }
+        public string SF_TYPE { get; set; }
+        public string LEVELNUM { get; set; }
+        public string REF { get; set; }
+        public string NAME { get; set; }
+        public string ADDRESS1 { get; set; }
+        public string ADDRESS2 { get; set; }
+        public string ADDRESS3 { get; set; }
+        public string ADDRESS4 { get; set; }
+        public string ADDRESS5 { get; set; }
+        public string POST_ZIP { get; set; }
+        public string PHONE { get; set; }
+        public string FAX { get; set; }
+        public string EMAIL { get; set; }
+        public string DIVISION { get; set; }
+        public string REGION { get; set; }
+        public string SCHEME { get; set; }
+        public bool? INACTIVE { get; set; }
+        public bool? IMPORT { get; set; }
+        public DateTime? MOD_DATE { get; set; }
+        public string MOD_BY { get; set; }
+        public bool OOEXPORT { get; set; }
+        public string PASSWORD { get; set; }
+        public short? VANWARE { get; set; }
+        public bool? REMOTESALES { get; set; }
+        public bool? WEBACCESS { get; set; }
+        public bool? TRADESHOW { get; set; }
+        public string NEWACCOUNT { get; set; }
+        public double? MAXPERC { get; set; }
+        public string ORDERACC { get; set; }
+        public string TAXCODE { get; set; }
+        public int UID { get; set; }
+        public string MOBILE { get; set; }
+
+        /// <summary>
+        /// Filled by the query's join; a null here means no matching division was found.
+        /// </summary>
+        public string DIVISIONNAME { get; set; }
+        /// <summary>
+        /// Spelled with a triple N; it must match the query column name exactly.
+        /// </summary>
+        public string REGIONNNAME { get; set; }
+    }
+}

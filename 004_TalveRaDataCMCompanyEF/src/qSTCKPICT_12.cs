@@ -1,0 +1,23 @@
+namespace TalveRa.Data.CMCompanyEF
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+
+    /// <summary>
+    /// The same shape as the other qSTCKPICT classes, read from its own view.
+    /// </summary>
+    public class qSTCKPICT_12
+    {
+        public int UID { get; set; }
+        /// <summary>
+        /// PICTUREID is a short. It only tells pictures of the same UID apart.
+        /// </summary>
+        public byte[] Picture { get; set; }
+        public short PICTUREID { get; set; }
+        public System.DateTime PICDATE { get; set; }
+        public System.DateTime FILEDATE { get; set; }
+    }
+}
