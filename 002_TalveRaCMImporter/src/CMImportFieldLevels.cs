@@ -1,0 +1,10 @@
+namespace TalveRa.CMImporter
+{
+    public enum CMImportFieldLevels
+    {
+        HEADERDETAILS,
+        HEADERATTRIBUTE,
+        LINEDETAILS,
+        LINEATTRIBUTE
+    }
+}
