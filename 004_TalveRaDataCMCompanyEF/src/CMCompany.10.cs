@@ -395,7 +395,7 @@ SELECT tedv.[UID]
             }
             catch (Exception ex)
             {
-                EventLogging.WriteEventLog("CMDB-EF", string.Format("Create Table Editor Definitions Customer Failed {0}", ex), EventLogEntryType.Error, EventLogging.CMEVENTIDs.CME101);
+                EventLogging.EventLogging.WriteEventLog("CMDB-EF", string.Format("Create Table Editor Definitions Customer Failed {0}", ex), EventLogEntryType.Error, EventLogging.EventLogging.CMEVENTIDs.CME101);
                 Console.WriteLine(ex);
             }
 

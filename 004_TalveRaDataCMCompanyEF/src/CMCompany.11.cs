@@ -10,14 +10,6 @@ namespace TalveRa.Data.CMCompanyEF
 {
     public partial class CMCompany : DbContext
     {
-        public virtual DbSet<TableEditorDetailDefinition> TableEditorDetailDefinitions { get; set; }
-        public virtual DbSet<TableEditorHeaderDefinition> TableEditorHeaderDefinitions { get; set; }
-        public virtual DbSet<Schedule> Schedules { get; set; }
-        public virtual DbSet<TableEditorDetailValidation> TableEditorDetailValidations { get; set; }
-        public virtual DbSet<qTableEditorDetailDefinition> qTableEditorDetailDefinitions { get; set; }
-        public virtual DbSet<qTableEditorDetailValidation> qTableEditorDetailValidations { get; set; }
-        public virtual DbSet<qTableEditorHeaderDefinition> qTableEditorHeaderDefinitions { get; set; }
-        public virtual DbSet<TableEditorUserOption> TableEditorUserOptions { get; set; }
 
         private void TransferTableEditorDetailDefinitions()
         {

@@ -1,4 +1,4 @@
-using CMEventLogging;
+using TalveRa.EventLogging;
 using System;
 using System.Data.Entity;
 
@@ -6,22 +6,7 @@ namespace TalveRa.Data.CMCompanyEF
 {
     public partial class CMCompany : DbContext
     {
-        public Exception LastError;
 
-        public virtual DbSet<INVDDET> INVDDETS { get; set; }
-        public virtual DbSet<OrderDetail> OrderDetails { get; set; }
-        public virtual DbSet<OrderHeader> OrderHeaders { get; set; }
-        public virtual DbSet<DataExportField> DataExportFields { get; set; }
-        public virtual DbSet<Schedule> Schedules { get; set; }
-        public virtual DbSet<qTableEditorDetailDefinition> qTableEditorDetailDefinitions { get; set; }
-        public virtual DbSet<qTableEditorDetailValidation> qTableEditorDetailValidations { get; set; }
-        public virtual DbSet<Culture> Cultures { get; set; }
-        public virtual DbSet<EMailDocumentDetail> EMailDocumentDetails { get; set; }
-        public virtual DbSet<CommertialInvoiceDetail> CommertialInvoiceDetails { get; set; }
-        public virtual DbSet<TableEditorUserOption> TableEditorUserOptions { get; set; }
-        public virtual DbSet<ModulePermission> ModulePermissions { get; set; }
-        public virtual DbSet<ModuleAction> ModuleActions { get; set; }
-        public virtual DbSet<Module> Modules { get; set; }
 
         private void UpdateDataExport()
         {

@@ -1,4 +1,4 @@
-using TalveRa.Data.CMConnectionEF;
+using TalveRa.Data.CMCompanyEF;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -512,6 +512,20 @@ namespace TalveRa.Data.CMCompanyEF
             SaveChanges();
 
             return retVal;
+        }
+
+        /// <summary>
+        /// Creates the system tables that are missing, in the layout of fix-up level 23: the
+        /// cultures, the cloud menus, the table editor definitions (with their customer and
+        /// culture tables), data export and schedules. Existing tables are left as they are.
+        /// </summary>
+        private void CreateNewSystem()
+        {
+            UpdateCultures();
+            if (!CheckForTable("dbo", "CloudMenus")) CreateCloudMenus();
+            if (!CheckForTable("dbo", "TableEditorHeaderDefinitions")) CreateTableDefinitions();
+            if (!CheckForTable("dbo", "DataExportHeader")) UpdateDataExport();
+            if (!CheckForTable("dbo", "Schedules")) UpdateSchedules();
         }
 
         /// <summary>

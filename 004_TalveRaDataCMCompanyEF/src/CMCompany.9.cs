@@ -9,7 +9,6 @@ namespace TalveRa.Data.CMCompanyEF
 		public virtual DbSet<CloudMenu> CloudMenus { get; set; }
         public virtual DbSet<CloudPermission> CloudPermissions { get; set; }
         public virtual DbSet<qCloudMenu> qCloudMenus { get; set; }
-        public virtual DbSet<Culture> Cultures { get; set; }
 
 
         /// <summary>
@@ -75,8 +74,8 @@ namespace TalveRa.Data.CMCompanyEF
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
-                EventLogging.WriteEventLog("CMDB-EF",
-                    string.Format("Create Cloud Menus Failed {0}", ex), System.Diagnostics.EventLogEntryType.Error, EventLogging.CMEVENTIDs.EV_DB_ERROR);
+                EventLogging.EventLogging.WriteEventLog("CMDB-EF",
+                    string.Format("Create Cloud Menus Failed {0}", ex), System.Diagnostics.EventLogEntryType.Error, EventLogging.EventLogging.CMEVENTIDs.EV_DB_ERROR);
             }
 
         }

@@ -187,10 +187,6 @@ namespace TalveRa.Data.CMCompanyEF
         /// database when the context is first used, so any change must be matched on the database
         /// side.
         /// </summary>
-        public virtual DbSet<CloudMenu> CloudMenus { get; set; }
-        public virtual DbSet<CloudPermission> CloudPermissions { get; set; }
-        public virtual DbSet<TableEditorDetailDefinition> TableEditorDetailDefinitions { get; set; }
-        public virtual DbSet<TableEditorHeaderDefinition> TableEditorHeaderDefinitions { get; set; }
         public virtual DbSet<PickArea> PickAreas { get; set; }
         public virtual DbSet<PickDevice> PickDevices { get; set; }
         public virtual DbSet<PickTracking> PickTrackings { get; set; }
@@ -206,7 +202,6 @@ namespace TalveRa.Data.CMCompanyEF
         public virtual DbSet<STOCKCOUNT> STOCKCOUNTs { get; set; }
         public virtual DbSet<qDesignTaxRate> qDesignTaxRates { get; set; }
         public virtual DbSet<RemoteRefreshDetail> RemoteRefreshDetails { get; set; }
-        public virtual DbSet<TableEditorDetailValidation> TableEditorDetailValidations { get; set; }
         public virtual DbSet<SystemColumn> SystemColumns { get; set; }
         public virtual DbSet<SystemObject> SystemObjects { get; set; }
         public virtual DbSet<qEXPORTINVOICEHISTORYHEADER> qEXPORTINVOICEHISTORYHEADERs { get; set; }
@@ -214,12 +209,7 @@ namespace TalveRa.Data.CMCompanyEF
         public virtual DbSet<TableEditorDetailDefinitionsCulture> TableEditorDetailDefinitionsCultures { get; set; }
         public virtual DbSet<TableEditorDetailValidationsCulture> TableEditorDetailValidationsCultures { get; set; }
         public virtual DbSet<TableEditorHeaderDefinitionsCulture> TableEditorHeaderDefinitionsCultures { get; set; }
-        public virtual DbSet<qTableEditorDetailDefinition> qTableEditorDetailDefinitions { get; set; }
-        public virtual DbSet<qTableEditorDetailValidation> qTableEditorDetailValidations { get; set; }
-        public virtual DbSet<qTableEditorHeaderDefinition> qTableEditorHeaderDefinitions { get; set; }
         public virtual DbSet<CloudMenusCulture> CloudMenusCultures { get; set; }
-        public virtual DbSet<qCloudMenu> qCloudMenus { get; set; }
-        public virtual DbSet<Culture> Cultures { get; set; }
         public virtual DbSet<qStockJournalExport> qStockJournalExports { get; set; }
         public virtual DbSet<RegisteredExtensionDLL> RegisteredExtensionDLLs { get; set; }
         public virtual DbSet<CREATEINVOICE_AUDIT> CREATEINVOICE_AUDIT { get; set; }
@@ -270,7 +260,6 @@ namespace TalveRa.Data.CMCompanyEF
         public virtual DbSet<OutWorkBox> OutWorkBoxes { get; set; }
         public virtual DbSet<OutWorkBoxDetail> OutWorkBoxDetails { get; set; }
         public virtual DbSet<OutWorker> OutWorkers { get; set; }
-        public virtual DbSet<TableEditorUserOption> TableEditorUserOptions { get; set; }
         public virtual DbSet<InvoiceDetail> InvoiceDetails { get; set; }
         public virtual DbSet<InvoiceExportView> InvoiceExportViews { get; set; }
         public virtual DbSet<InvoiceHeader> InvoiceHeaders { get; set; }

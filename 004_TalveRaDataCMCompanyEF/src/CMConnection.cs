@@ -626,7 +626,7 @@ namespace TalveRa.Data.CMCompanyEF
                     appSettings.AddAttribute(cNode, "UserID", uid);
                     appSettings.AddAttribute(cNode, "Password", Zalrifen.Shared.Utility.Crypto.StringEncrypt(pwd));
                     appSettings.AddAttribute(cNode, "Integrated_Security", trusted ? "SSPI" : "");
-                    appSettings.AddAttribute(cNode, "Provider", SysProvider);
+                    appSettings.AddAttribute(cNode, "Provider", provider);
                     appSettings.AddAttribute(cNode, "Auto_Translate", autoTranslate);
                     appSettings.SetConnection(companyletter, cNode);
                     appSettings.SaveSettings();
@@ -642,7 +642,7 @@ namespace TalveRa.Data.CMCompanyEF
                     uid = cNode.Attributes["UserID"].Value;
                     pwd = Zalrifen.Shared.Utility.Crypto.StringDecrypt(Convert.ToString(cNode.Attributes["Password"].Value));
                     trusted = (cNode.Attributes["Integrated_Security"].Value == "SSPI");
-                    SysProvider = cNode.Attributes["Provider"].Value;
+                    provider = cNode.Attributes["Provider"].Value;
                     autoTranslate = cNode.Attributes["Auto_Translate"].Value;
                 }
 

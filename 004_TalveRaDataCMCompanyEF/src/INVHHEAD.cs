@@ -4,7 +4,7 @@ namespace TalveRa.Data.CMCompanyEF
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using CMEventLogging;
+    using TalveRa.EventLogging;
 
 
     /// <summary>

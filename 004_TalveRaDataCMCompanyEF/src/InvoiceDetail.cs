@@ -3,7 +3,7 @@ namespace TalveRa.Data.CMCompanyEF
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using CMEventLogging;
+    using TalveRa.EventLogging;
 
     /// <summary>
     /// One invoice line. TRANDATE here is an 8-character string key, while INVHHEAD.TRANDATE is a

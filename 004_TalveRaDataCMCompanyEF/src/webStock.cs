@@ -1,0 +1,6 @@
+namespace TalveRa.Data.CMCompanyEF
+{
+    public partial class webStock
+    {
+    }
+}
