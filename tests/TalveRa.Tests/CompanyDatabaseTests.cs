@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Text.RegularExpressions;
+using TalveRa.Data.CMCompanyEF;
+using Xunit;
+
+namespace TalveRa.Tests
+{
+    public class CompanyDatabaseTests
+    {
+        static readonly string[] CompanyColumns = { "VERSION", "KEYFIELD", "SBUFFER", "DBUFFER", "UID" };
+
+        /// <summary>
+        /// A company database as the played server reports it: the tables and views that exist
+        /// (CREATE TABLE adds to them), and the EFIX level row if any.
+        /// </summary>
+        static Func<PlayedServer.Sent, object> Database(HashSet<string> objects, int? level, Func<PlayedServer.Sent, object> other = null) => s =>
+        {
+            foreach (Match m in Regex.Matches(s.Sql, @"CREATE TABLE \[dbo\]\.\[(\w+)\]")) objects.Add(m.Groups[1].Value);
+            if (s.Sql.Contains("[SystemObjects]") && s.Parameters.TryGetValue("p__linq__0", out var name) && objects.Contains((string)name))
+                return PlayedServer.Rows(new[] { "object_id", "Schema", "name", "type" }, new object[] { 1, "dbo", name, "U" });
+            if (s.Sql.StartsWith("Select column_id from SystemColumns"))
+                return objects.Contains("SystemColumns") ? PlayedServer.Rows(new[] { "column_id" }, new object[] { 1 }) : PlayedServer.Rows(new[] { "column_id" });
+            if (s.Sql.Contains("[COMPANY]") && s.Sql.StartsWith("SELECT") && level != null)
+                return PlayedServer.Rows(CompanyColumns, new object[] { (short)0, "EFIX", "", level, 1 });
+            return other?.Invoke(s);
+        };
+
+        static List<EventLogEntry> EntriesSince(int count) =>
+            new EventLog("TalveRa").Entries.Cast<EventLogEntry>().Skip(count).Where(e => e.Source == "CMDB-EF").ToList();
+
+        [Fact]
+        public void NamedCompanyLoadsModelAndQueriesThroughSqlServerSql()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => PlayedServer.Rows(CompanyColumns, new object[] { (short)0, "EFIX", "", 48, 7 });
+                var row = db.COMPANies.Where(c => c.KEYFIELD == "EFIX").SingleOrDefault();
+                Assert.Equal(48, row.DBUFFER);
+                var sent = server.Commands.Single();
+                Assert.Contains("FROM [dbo].[COMPANY]", sent.Sql);
+                Assert.Contains("N'EFIX'", sent.Sql);
+                Assert.Equal("127.0.0.1", db.CurrentServer);
+                Assert.Equal("CMCompanyA", db.CurrentDatabase);
+                Assert.Equal("A", db.CompanyLetter);
+            }
+        }
+
+        [Fact]
+        public void CreateConnectionThrowsLicenceRefusal()
+        {
+            var e = Assert.Throws<Exception>(() => CMCompany.CreateConnection("CMCompanyA"));
+            Assert.Contains("licence refused", e.Message);
+        }
+
+        [Fact]
+        public void DatabaseFixUpsCreatesSystemOnEmptyDatabase()
+        {
+            int logged = new EventLog("TalveRa").Entries.Count;
+            var objects = new HashSet<string>();
+            using (var server = new PlayedServer { Answer = Database(objects, null) })
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                Assert.True(db.DatabaseFixUps());
+
+                var sql = server.Sql.ToList();
+                int Index(string text) => sql.FindIndex(s => s.Contains(text));
+                Assert.True(Index("CREATE TABLE [dbo].[Cultures]") < Index("CREATE TABLE [dbo].[CloudMenus]"));
+                Assert.True(Index("CREATE TABLE [dbo].[CloudMenus]") < Index("CREATE TABLE [dbo].[TableEditorHeaderDefinitions]"));
+                Assert.True(Index("CREATE TABLE [dbo].[TableEditorHeaderDefinitions]") < Index("CREATE TABLE [dbo].[DataExportHeader]"));
+                Assert.True(Index("CREATE TABLE [dbo].[DataExportHeader]") < Index("CREATE TABLE [dbo].[Schedules]"));
+                Assert.True(Index("CREATE TABLE [dbo].[Schedules]") < Index("IF NOT EXISTS (SELECT * FROM sys.views"));
+                Assert.True(Index("IF NOT EXISTS (SELECT * FROM sys.views") < Index("ALTER VIEW [dbo].[SystemObjects]"));
+                Assert.True(Index("ALTER VIEW [dbo].[SystemObjects]") < Index("allmodulepermissions"));
+                Assert.Equal(1, sql.Count(s => s.Contains("CREATE TABLE [dbo].[Schedules]")));   // not created twice
+                Assert.True(sql.FindLastIndex(s => s.StartsWith("IF NOT EXISTS (SELECT * FROM sys.views")) > Index("allmodulepermissions"));
+                var insert = server.Commands.Last();
+                Assert.StartsWith("INSERT [dbo].[COMPANY]", insert.Sql);
+                Assert.Equal("EFIX", insert.Parameters["1"]);
+                Assert.Equal(48, insert.Parameters["3"]);
+
+                var entries = EntriesSince(logged).Select(e => e.Message).ToList();
+                Assert.Equal("Applying System Fix Up 127.0.0.1/CMCompanyA", entries.First());
+                Assert.Equal("Applying Fix Up 24 127.0.0.1/CMCompanyA", entries[1]);
+                Assert.Equal("Applying Fix Up 48 127.0.0.1/CMCompanyA", entries.Last());
+            }
+        }
+
+        [Fact]
+        public void DatabaseFixUpsAtLastLevelChangesNothing()
+        {
+            var objects = new HashSet<string> { "SystemObjects", "SystemColumns", "CloudMenus", "Cultures", "TableEditorHeaderDefinitions", "DataExportHeader", "Schedules" };
+            using (var server = new PlayedServer { Answer = Database(objects, 48) })
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                Assert.False(db.DatabaseFixUps());
+                Assert.DoesNotContain(server.Sql, s => Regex.IsMatch(s, @"^\s*(CREATE|ALTER|INSERT|UPDATE|DROP)", RegexOptions.IgnoreCase));
+            }
+        }
+
+        [Fact]
+        public void FailingFixUpStopsUpgradeWithLastError()
+        {
+            int logged = new EventLog("TalveRa").Entries.Count;
+            var objects = new HashSet<string> { "CloudMenus" };
+            var failure = new InvalidOperationException("view missing");
+            using (var server = new PlayedServer { Answer = Database(objects, 21, s => s.Sql.Contains("-- Fixup 22") ? throw failure : (object)null) })
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                var e = Assert.Throws<InvalidOperationException>(() => db.DatabaseFixUps());
+                Assert.Equal("Fix up 22  failed", e.Message);
+                Assert.Same(failure, e.InnerException);
+                Assert.Same(failure, db.LastError);
+                Assert.DoesNotContain(server.Sql, s => s.Contains("UPDATE [dbo].[COMPANY]"));
+                var last = EntriesSince(logged).Last();
+                Assert.StartsWith("Applying Fix Up 22 127.0.0.1/CMCompanyA Failed", last.Message);
+                Assert.Equal(EventLogEntryType.Error, last.EntryType);
+            }
+        }
+
+        [Fact]
+        public void EmptyEfixWithExistingMenusDoesNothing()
+        {
+            using (var server = new PlayedServer { Answer = Database(new HashSet<string> { "CloudMenus" }, null) })
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                Assert.False(db.DatabaseFixUps());
+                Assert.DoesNotContain(server.Sql, s => s.Contains("CREATE TABLE"));
+            }
+        }
+
+        [Fact]
+        public void CheckForAnswersFromSystemViews()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => s.Parameters.Values.Contains("Orders")
+                    ? PlayedServer.Rows(new[] { "object_id", "column_id", "Schema", "ObjectName", "name", "coltype", "max_length", "is_identity" }, new object[] { 1, 1, "dbo", "Orders", "UID", "int", (short)4, true })
+                    : null;
+                Assert.True(db.CheckForColumn("dbo", "Orders", "UID"));
+                Assert.True(db.CheckForIdentity("dbo", "Orders", "UID"));
+                Assert.False(db.CheckForIdentity("dbo", "Lines", "UID"));
+                Assert.False(db.CheckForView("dbo", "Lines"));
+                var sent = server.Commands.Last();
+                Assert.Contains("N'V' = [Extent1].[type]", sent.Sql);
+                Assert.Equal("Lines", sent.Parameters["p__linq__0"]);
+                db.CheckForColumnSize("dbo", "Orders", "NAME", 50);
+                Assert.Equal((short)50, server.Commands.Last().Parameters["p__linq__3"]);
+            }
+        }
+
+        [Fact]
+        public void CalcLinePriceReturnsServerOutputs()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => new Dictionary<string, object> { ["discUnitWhole"] = 2.5m, ["lineGross"] = 25m, ["lineTrade"] = 20m, ["lineNet"] = DBNull.Value };
+                db.rvCalcLinePrice(10, 2.5m, 0.2m, 0, 0m, 0, 2, out var disc, out var gross, out var trade, out var net);
+                Assert.Equal((2.5m, 25m, 20m), (disc.Value, gross.Value, trade.Value));
+                Assert.Null(net);
+                var sent = server.Commands.Single();
+                Assert.Equal("[dbo].[CalcLinePrice]", sent.Sql);
+                Assert.Equal(10, sent.Parameters["Units"]);
+                Assert.Equal(0.2m, sent.Parameters["TradeRate"]);
+
+                db.rvCalcLinePrice(0, 2.5m, null, 0, 0m, 0, 2, out disc, out gross, out trade, out net);
+                Assert.Equal(0m, net);
+                Assert.Single(server.Commands);
+            }
+        }
+    }
+}
