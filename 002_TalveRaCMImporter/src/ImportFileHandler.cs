@@ -40,11 +40,12 @@ namespace TalveRa.CMImporter
         }
 
         /// <summary>
-        /// Header names lose white space, separators and '$'; a blank header gives "".
+        /// Header names lose white space, separators and '$' as BaseHelper trims them; a blank
+        /// header gives "".
         /// </summary>
         protected static string TrimAllWithInplaceCharArray(string str)
         {
-            return (str == null) ? "" : new string(str.Where(ch => !(char.IsWhiteSpace(ch) || "/\\:$".Contains(ch))).ToArray());
+            return (str == null) ? "" : TalveRa.Classes.BaseHelper.TrimAllWithInplaceCharArray(str);
         }
 
         protected static string TrimControl(string str)

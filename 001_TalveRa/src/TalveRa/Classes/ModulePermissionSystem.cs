@@ -66,7 +66,7 @@ namespace TalveRa.Classes
         {
             try
             {
-                List<ModulePermissionListItem> perms = db.allmodulepermissions.AsNoTracking().Select(x => new ModulePermission { module = x.module, type = x.type, action = x.action, Group = x.Group, block = x.block })
+                List<ModulePermissionListItem> perms = db.allmodulepermissions.AsNoTracking().Select(x => new ModulePermissionItem { module = x.module, type = x.type, action = x.action, Group = x.Group, block = x.block })
                     .Where(x => x.module == Module && (x.Group == Group || x.Group == "") && x.type == Type)
                     .Select(x => new ModulePermissionListItem { Action = x.action, Block = x.block, GroupName = x.Group })
                     .OrderBy(x => x.Action)
