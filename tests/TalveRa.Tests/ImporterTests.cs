@@ -5,12 +5,18 @@ using Xunit;
 
 namespace TalveRa.Tests
 {
-    public class ImporterTests
+    public sealed class ImporterTests : IDisposable
     {
-        static string TempFile(string ext, string text = null)
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "talvera-import-" + Guid.NewGuid());
+
+        public ImporterTests() { Directory.CreateDirectory(folder); }
+
+        public void Dispose() { Directory.Delete(folder, true); }
+
+        string TempFile(string ext, string text)
         {
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ext);
-            if (text != null) File.WriteAllText(path, text);
+            var path = Path.Combine(folder, "import" + ext);
+            File.WriteAllText(path, text);
             return path;
         }
 
