@@ -10,7 +10,7 @@ namespace TalveRa.Tests
 {
     public class CompanyDatabaseTests
     {
-        static readonly string[] CompanyColumns = { "VERSION", "KEYFIELD", "SBUFFER", "DBUFFER", "UID" };
+        internal static readonly string[] CompanyColumns = { "VERSION", "KEYFIELD", "SBUFFER", "DBUFFER", "UID" };
 
         /// <summary>
         /// A company database as the played server reports it: the tables and views that exist

@@ -10,7 +10,7 @@ namespace TalveRa.Tests
     {
         const string CompanyKey = @"Data Sources\\TalveRa Company Database T";
 
-        static void SaveConnection(string company, string source, string server, string database, string uid, string pwd, bool trusted, string provider = "")
+        internal static void SaveConnection(string company, string source, string server, string database, string uid, string pwd, bool trusted, string provider = "")
         {
             var node = CMConnection.appSettings.NewConnection(source);
             CMConnection.appSettings.AddAttribute(node, "Data_Source", server);

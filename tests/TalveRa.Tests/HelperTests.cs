@@ -14,7 +14,7 @@ namespace TalveRa.Tests
 {
     public class HelperTests
     {
-        static readonly string[] CompanyColumns = { "VERSION", "KEYFIELD", "SBUFFER", "DBUFFER", "UID" };
+        static readonly string[] CompanyColumns = CompanyDatabaseTests.CompanyColumns;
 
         static BaseHelper Helper() => new BaseHelper(new CMCompany("CMCompanyA")) { SystemDatabase = "CMSystem", Operator = "OP1" };
 
@@ -143,11 +143,7 @@ namespace TalveRa.Tests
             using (new SettingsSandbox())
             {
                 Assert.Throws<ArgumentException>(() => CMSystem.CreateConnection("NoSuchConfig"));
-                var node = CMConnection.appSettings.NewConnection("System Data Source");
-                foreach (var a in new[] { ("Data_Source", "127.0.0.1"), ("Failover_Partner", ""), ("Database", "talvera"), ("UserID", "sys"),
-                    ("Password", Crypto.StringEncrypt("pw")), ("Integrated_Security", ""), ("Provider", ""), ("Auto_Translate", "") })
-                    CMConnection.appSettings.AddAttribute(node, a.Item1, a.Item2);
-                CMConnection.appSettings.SetConnection("@", node);
+                ConnectionSettingsTests.SaveConnection("@", "System Data Source", "127.0.0.1", "talvera", "sys", "pw", false);
                 using (var sys = CMSystem.CreateConnection("NoSuchConfig"))
                 {
                     var cs = sys.Database.Connection.ConnectionString;
