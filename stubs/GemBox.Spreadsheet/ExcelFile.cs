@@ -10,11 +10,10 @@ namespace GemBox.Spreadsheet
 {
     public static class SpreadsheetInfo
     {
-        private static string licenseKey;
-
         public static string FullVersion => typeof(SpreadsheetInfo).Assembly.GetName().Version.ToString();
 
-        public static void SetLicense(string productKey) { licenseKey = productKey; }
+        /// <summary>The stand-in has no free or licensed modes, so the key changes nothing.</summary>
+        public static void SetLicense(string productKey) { }
     }
 
     public enum CellValueType { Null, Int, Double, String, DateTime, Bool }
@@ -71,18 +70,17 @@ namespace GemBox.Spreadsheet
 
     public class ExcelRow
     {
-        private readonly List<ExcelCell> cells = new List<ExcelCell>();
-
         public ExcelRow(object[] values)
         {
-            for (int i = 0; i < values.Length; i++)
-                cells.Add(new ExcelCell(i, values[i]));
+            var cells = values.Select((value, i) => new ExcelCell(i, value)).ToList();
+            Cells = new CellCollection(cells);
+            AllocatedCells = cells.Where(c => c.ValueType != CellValueType.Null).ToList();
         }
 
-        public CellCollection Cells => new CellCollection(cells);
+        public CellCollection Cells { get; }
 
         /// <summary>The cells that hold a value.</summary>
-        public List<ExcelCell> AllocatedCells => cells.Where(c => c.ValueType != CellValueType.Null).ToList();
+        public List<ExcelCell> AllocatedCells { get; }
     }
 
     public class CellCollection
