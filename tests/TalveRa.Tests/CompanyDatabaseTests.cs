@@ -173,5 +173,42 @@ namespace TalveRa.Tests
                 Assert.Single(server.Commands);
             }
         }
+
+        [Fact]
+        public void SetsNoHelperUsesQueryTheirTableAndView()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => s.Sql.Contains("[OLDCUSTOMER]")
+                    ? PlayedServer.Rows(new[] { "ACCOUNT", "OLDACCOUNT", "CHGEDATE", "UID" }, new object[] { "X1", "OLD1", new DateTime(2024, 5, 3), 9 })
+                    : PlayedServer.Rows(new[] { "SEASON", "DESIGN", "RELDESIGN", "TYPE" }, new object[] { "S24", "D1", "D2", "R" });
+                var moved = db.OLDCUSTOMERs.Where(c => c.ACCOUNT == "X1").Single();
+                var related = db.qRelatedDesigns.Single();
+                Assert.Equal(("OLD1", 9, "D2"), (moved.OLDACCOUNT, moved.UID, related.RELDESIGN));
+                Assert.Contains("FROM [dbo].[OLDCUSTOMER] AS [Extent1]", server.Commands[0].Sql);
+                Assert.Contains("WHERE N'X1' = [Extent1].[ACCOUNT]", server.Commands[0].Sql);
+                Assert.Contains("FROM [dbo].[qRelatedDesign]", server.Commands[1].Sql);
+            }
+        }
+
+        [Fact]
+        public void ProcedureWrappersSendNameAndParametersAndReadRows()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => s.Sql == "[dbo].[chkSupplierDelete]"
+                    ? PlayedServer.Rows(new[] { "Result", "Purchase_Orders", "Inventory_Records", "Purchase_Invoices" }, new object[] { 1, 2, 0, 4 })
+                    : null;
+                var usage = db.chkSupplierDelete(7).Single();
+                Assert.Equal(new int?[] { 1, 2, 0, 4 }, new[] { usage.Result, usage.Purchase_Orders, usage.Inventory_Records, usage.Purchase_Invoices });
+                db.delCustStyle("A", null);
+                Assert.Equal(new[] { "[dbo].[chkSupplierDelete]", "[dbo].[delCustStyle]" }, server.Sql);
+                Assert.Equal(7, server.Commands[0].Parameters["UID"]);
+                Assert.Equal("A", server.Commands[1].Parameters["Ref"]);
+                Assert.Equal(DBNull.Value, server.Commands[1].Parameters["Ref2"]);
+            }
+        }
     }
 }
