@@ -28,6 +28,9 @@ namespace TalveRa.Tests
             return other?.Invoke(s);
         };
 
+        /// <summary>The entries in the TalveRa log; none before the first entry creates it.</summary>
+        static int Logged() => EventLog.Exists("TalveRa") ? new EventLog("TalveRa").Entries.Count : 0;
+
         static List<EventLogEntry> EntriesSince(int count) =>
             new EventLog("TalveRa").Entries.Cast<EventLogEntry>().Skip(count).Where(e => e.Source == "CMDB-EF").ToList();
 
@@ -59,7 +62,7 @@ namespace TalveRa.Tests
         [Fact]
         public void DatabaseFixUpsCreatesSystemOnEmptyDatabase()
         {
-            int logged = new EventLog("TalveRa").Entries.Count;
+            int logged = Logged();
             var objects = new HashSet<string>();
             using (var server = new PlayedServer { Answer = Database(objects, null) })
             using (var db = new CMCompany("CMCompanyA"))
@@ -104,7 +107,7 @@ namespace TalveRa.Tests
         [Fact]
         public void FailingFixUpStopsUpgradeWithLastError()
         {
-            int logged = new EventLog("TalveRa").Entries.Count;
+            int logged = Logged();
             var objects = new HashSet<string> { "CloudMenus" };
             var failure = new InvalidOperationException("view missing");
             using (var server = new PlayedServer { Answer = Database(objects, 21, s => s.Sql.Contains("-- Fixup 22") ? throw failure : (object)null) })
