@@ -149,7 +149,7 @@ namespace TalveRa.Classes
                 {
                     // Reading db here can re-enter this class's db getter, which reads
                     // _CompanyLetter directly and not this property, so the two do not recurse.
-                    _CompanyLetter = db.CompanyLetter;
+                    _CompanyLetter = db?.CompanyLetter;
                 }
 
                 if (string.IsNullOrEmpty(_CompanyLetter))
