@@ -85,14 +85,13 @@ namespace TalveRa.Tests
         }
 
         [Fact]
-        public void OperationalSettingsDefaultWhenCompanyCannotOpen()
+        public void OperationalSettingsPassOnErrorWhenCompanyCannotOpen()
         {
             OperationalSettings.resetSettingsForCompany("A");
             var settings = OperationalSettings.getSettingsForCompany("A");
             Assert.Same(settings, OperationalSettings.getSettingsForCompany("A"));
-            Assert.Equal("YYYYNNNNNYYYYYYNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNNN", settings.ScanPackSettings);
-            Assert.False(settings.ScanLogging);
-            Assert.False(settings.ScanPackCartonEnabled);
+            Assert.Contains("licence refused", Assert.Throws<Exception>(() => settings.ScanPackSettings).Message);
+            Assert.Throws<Exception>(() => settings.ScanPackSettings);   // no default kept from the failed read
             Assert.Null(OperationalSettings.getSettingsForCompany(""));
         }
 

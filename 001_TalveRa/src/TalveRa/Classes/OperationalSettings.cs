@@ -229,9 +229,8 @@ namespace TalveRa.Classes
             if (!_keys.ContainsKey(keyfield))
             {
                 var _key = readSetting(Company, keyfield);
-                // readSetting returns null both for a missing row and for any database error.
-                // Either way an empty buffer and DBUFFER 0 are cached, so later reads do not
-                // retry.
+                // readSetting returns null for a missing row. An empty buffer and DBUFFER 0 are
+                // then cached, so later reads do not retry.
                 if (_key == null)
                 {
                     _key = new companykey
@@ -702,10 +701,9 @@ namespace TalveRa.Classes
             }
         }
         /// <summary>
-        /// Reads a single COMPANY row by key field. Any exception, including more than one matching
-        /// row from SingleOrDefault or a null DBUFFER failing the int cast, is swallowed and
-        /// reported as null. Callers then cache the empty default, so a transient failure sticks
-        /// until the instance is reset.
+        /// Reads a single COMPANY row by key field. A null DBUFFER is read as 0, a missing row is
+        /// reported as null, and any exception, including more than one matching row from
+        /// SingleOrDefault, is passed on to the caller.
         /// </summary>
         private static companykey readSetting(string Company, string Setting)
         {
@@ -716,12 +714,12 @@ namespace TalveRa.Classes
                 return companies.Select(x => new companykey
                 {
                     SBUFFER = x.SBUFFER,
-                    DBUFFER = (int)x.DBUFFER
+                    DBUFFER = (int)(x.DBUFFER ?? 0)
                 }).SingleOrDefault();
             }
             catch (Exception ex)
             {
-                return null;
+                throw;
             }
         }
 
@@ -1450,10 +1448,9 @@ namespace TalveRa.Classes
         {
             get
             {
-                // Once anything has read 0103 with padding, the buffer is never "", so this
-                // returns DBUFFER (0 for a missing row) rather than 2. The default of 2 only
-                // applies when 0103 is read here first and is stored empty.
-                if (!(loadkey("0103", 20) == ""))
+                // The padded buffer is trimmed before the test, so a missing or blank 0103
+                // gives the default of 2; otherwise DBUFFER is returned.
+                if (!(loadkey("0103", 20).Trim() == ""))
                 {
                     return loadkeyint("0103", 20);
                 }
