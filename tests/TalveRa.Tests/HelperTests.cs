@@ -254,7 +254,7 @@ namespace TalveRa.Tests
                 Assert.Equal("A1", rows.Single().NAME);
                 Assert.Equal("STOCK", server.Commands[0].Parameters["p__linq__0"]);
                 var select = server.Commands[1];
-                Assert.Equal("select top (10) * from dbo.[STOCK] WHERE QTY >= @P0 AND NAME like @P1 AND ACTIVE = @P2 AND DUE < @P3 AND PRICE <> @P4 AND NOTE = @P5 ORDER BY [NAME]  DESC , [QTY] ", select.Sql);
+                Assert.Equal("select top (10) * from dbo.[STOCK] WHERE QTY >= @P0 AND NAME like @P1 AND ACTIVE = @P2 AND DUE < @P3 AND PRICE <> @P4 AND CAST(NOTE AS nvarchar(max)) = @P5 ORDER BY [NAME]  DESC , [QTY] ", select.Sql);
                 Assert.Equal(new object[] { 5, "A%", true, new DateTime(2024, 3, 5), 1.5m, "" }, select.Parameters.Values.ToArray());
             }
         }

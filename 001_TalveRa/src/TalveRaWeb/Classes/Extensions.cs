@@ -227,7 +227,7 @@ namespace TalveRaWeb.Classes
                             case "text":
                             case "ntext" :
                                 {
-                                    sbSelect.Append(string.Format("{0}{1} {2} @P{3}", parms == 0 ? " WHERE " : " AND ", filtkey, oper, parms));
+                                    sbSelect.Append(string.Format("{0}CAST({1} AS nvarchar(max)) {2} @P{3}", parms == 0 ? " WHERE " : " AND ", filtkey, oper, parms));
                                     sqlParms.Add(new SqlParameter(string.Format("@P{0}", parms), filtvalue == "@~@" ? "" : filtvalue ));
                                     break;
                                 }
