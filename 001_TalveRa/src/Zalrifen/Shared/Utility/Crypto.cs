@@ -72,7 +72,7 @@ namespace Zalrifen.Shared.Utility
             }
             catch (Exception)
             {
-                s = "";
+                throw;
             }
 
             return (NoPrefix ? "" : "!#2") + s;
