@@ -161,7 +161,7 @@ namespace TalveRa.CMImporter
             
                 IImportType tt = (IImportType)(object)FieldValue;
 
-                return tt.Value;
+                return tt?.Value;
                 }
 
                 // Header attributes are returned as strings. Unloaded or null values become "",
@@ -245,9 +245,9 @@ namespace TalveRa.CMImporter
                     } 
                     else
                     {
-                        // The cast is done in this branch only when T is Nullable, so a null
-                        // reference becomes an empty value. A DBNull input is cast as well.
-                        FieldValue = (T) _ImportValue;
+                        // This branch runs only when T is Nullable, so a null reference or a
+                        // DBNull input becomes an empty value.
+                        FieldValue = default(T);
                     }
                 }
                 Valid = (!Required || hasDefault);
@@ -451,7 +451,7 @@ namespace TalveRa.CMImporter
         {
             try
             {
-                FieldValue = (T)Convert.ChangeType(_ImportValue, typeof(T));
+                FieldValue = (T)Convert.ChangeType(_ImportValue, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
                 Valid = true;
                 return (true);
             }
@@ -467,7 +467,7 @@ namespace TalveRa.CMImporter
         /// </summary>
         public void Reset()
         {
-            FieldValue = (hasDefault) ? DefaultValue : default(T);
+            FieldValue = (hasDefault || Nullable.GetUnderlyingType(typeof(T)) == null) ? DefaultValue : default(T);
             _ImportValue = default(T);
             Valid = false;
             Loaded = false;

@@ -130,10 +130,18 @@ namespace TalveRa.Tests
             date.SetValue(null);
             Assert.True(date.Valid);
             Assert.Equal(new DateTime(1899, 12, 31), date.FieldValue);
+            date.Reset();
+            Assert.Equal(new DateTime(1899, 12, 31), date.Value);   // a row without the column
 
             var nullable = new CMImportField<int?>("N", 1, false, CMImportFieldLevels.LINEDETAILS, null);
             nullable.SetValue(null);
             Assert.Null(nullable.FieldValue);
+            nullable.SetValue(DBNull.Value);
+            Assert.Null(nullable.FieldValue);
+            nullable.Reset();
+            nullable.SetValue("7");
+            Assert.True(nullable.Valid);
+            Assert.Equal(7, nullable.Value);
         }
 
         [Fact]
