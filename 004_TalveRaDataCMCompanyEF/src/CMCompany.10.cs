@@ -388,7 +388,7 @@ SELECT tedv.[UID]
 	  ,cu.Culture
   FROM ([dbo].[TableEditorDetailValidationsMerge] tedv
   cross join dbo.Cultures cu)
-  left outer join dbo.[TableEditorDetailValidationsCultureMerge] tedvc on tedvc.ScreenID = tedv.ScreenID and tedvc.ColumnName = tedv.ColumnName and cu.Culture = tedvc.Culture
+  left outer join dbo.[TableEditorDetailValidationsCultureMerge] tedvc on tedvc.ScreenID = tedv.ScreenID and tedvc.ColumnName = tedv.ColumnName and tedvc.ValidationName = tedv.Name and cu.Culture = tedvc.Culture
 ";
                 Database.ExecuteSqlCommand(commandText);
 
@@ -464,16 +464,16 @@ SELECT tedv.[UID]
             // header are then left out by the inner join.
             if (CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture_Old", "ScreenID"))
             {
-                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "uid") ? "uid" : "null";
+                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "uid") ? "c.uid" : "null";
                 commandText += ",";
                 commandText += "t.ScreenID,";
-                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "Culture") ? "Culture" : "null";
+                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "Culture") ? "c.Culture" : "null";
                 commandText += ",";
-                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "DisplayName") ? "DisplayName" : "null";
+                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "DisplayName") ? "c.DisplayName" : "null";
                 commandText += ",";
-                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "helptag") ? "helptag" : "null";
+                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "helptag") ? "c.helptag" : "null";
                 commandText += ",";
-                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "helppopup") ? "helppopup" : "null";
+                commandText += CheckForColumn("dbo", "TableEditorHeaderDefinitionsCulture", "helppopup") ? "c.helppopup" : "null";
                 commandText += " from dbo.TableEditorHeaderDefinitionsCulture c inner join dbo.TableEditorHeaderDefinitions_Old t on t.UID = c.UID";
             }
             else

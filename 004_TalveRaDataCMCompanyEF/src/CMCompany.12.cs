@@ -337,7 +337,7 @@ SELECT tedv.[UID]
 	  ,cu.Culture
   FROM ([dbo].[TableEditorDetailValidationsMerge] tedv
   cross join dbo.Cultures cu)
-  left outer join dbo.[TableEditorDetailValidationsCultureMerge] tedvc on tedvc.ScreenID = tedv.ScreenID and tedvc.ColumnName = tedv.ColumnName and cu.Culture = tedvc.Culture
+  left outer join dbo.[TableEditorDetailValidationsCultureMerge] tedvc on tedvc.ScreenID = tedv.ScreenID and tedvc.ColumnName = tedv.ColumnName and tedvc.ValidationName = tedv.Name and cu.Culture = tedvc.Culture
 
 ";
                 Database.ExecuteSqlCommand(Sql);
