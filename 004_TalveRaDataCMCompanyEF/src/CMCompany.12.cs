@@ -486,8 +486,8 @@ CREATE NONCLUSTERED INDEX [IX_Document] ON [dbo].[EMailDocumentDetails]
                     // while INVUID is 0 and ORD_TYPE is not 'I'. Invoice lines count only when
                     // TRANTYPE is 'I' and MONTH is at least '201901', compared as text. Unit price
                     // is value divided by units; zero units gives 0 instead of a divide-by-zero
-                    // error. For example, NETVALUE 50 with 4 units gives 12.5. UNION removes
-                    // duplicate rows, so two identical lines show up once.
+                    // error. For example, NETVALUE 50 with 4 units gives 12.5. UNION ALL keeps
+                    // duplicate rows, so two identical lines both show up.
                     string Sql = @"CREATE VIEW [dbo].[_ComInvOrderDesignDetails] AS
 SELECT      oo.[ACCOUNT NO], oo.[CUST ORDER NO], oo.SEASON, 
                       '' AS BRAND, sh.RANGE, sh.SIZECODE AS SIZE, sh.PRICE AS [PRICE CODE], 
@@ -500,7 +500,7 @@ SELECT     oh.STAGE Stage, oh.ACCOUNT AS [ACCOUNT NO], oh.ORDERNUM AS [PR ORDER 
 FROM         dbo.OrderDetails AS os INNER JOIN
                       dbo.OrderHeaders AS oh ON os.ORDERNUM = oh.ORDERNUM
 WHERE     (oh.ORD_TYPE <> 'I') AND (oh.INVUID = 0)
-UNION
+UNION ALL
 SELECT     'I' AS Stage, ih.ACCOUNT AS [ACCOUNT NO], ih.ORDNUMBR AS [PR ORDER NO], ih.CUST_PO AS [CUST ORDER NO], ih.SEASON, id.DESIGN, 
                       CASE WHEN id.UNITS > 0 THEN id.NETVALUE / id.UNITS ELSE 0 END AS [UNIT PRICE], id.UNITS AS [NO OF UNITS], 
                       id.NETVALUE AS [TOTAL VALUE]
