@@ -224,9 +224,19 @@ left outer join sys.default_constraints dc on c.default_object_id = dc.object_id
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                //do nothing
+                // Creates a placeholder SystemColumns if it is missing, then rewrites both views.
+                this.LastError = ex;
+                try
+                {
+                    this.Database.ExecuteSqlCommand("IF OBJECT_ID('dbo.SystemColumns', 'V') IS NULL EXEC('CREATE VIEW [dbo].[SystemColumns] as select 1 x')");
+                    FixupSystem();
+                }
+                catch (Exception createEx)
+                {
+                    this.LastError = createEx;
+                }
             }
         }
 #endregion

@@ -153,6 +153,11 @@ namespace TalveRa.Tests
                 Assert.Equal("Lines", sent.Parameters["p__linq__0"]);
                 db.CheckForColumnSize("dbo", "Orders", "NAME", 50);
                 Assert.Equal((short)50, server.Commands.Last().Parameters["p__linq__3"]);
+
+                server.Answer = s => s.Sql.StartsWith("Select column_id from SystemColumns") ? throw new InvalidOperationException("no SystemColumns") : (object)null;
+                db.CheckForSystemViews();   // SystemObjects is there, SystemColumns is not
+                Assert.Contains(server.Sql, s => s.Contains("CREATE VIEW [dbo].[SystemColumns]"));
+                Assert.StartsWith("ALTER VIEW [dbo].[SystemColumns]", server.Sql.Last());
             }
         }
 
