@@ -425,6 +425,7 @@ namespace TalveRa.Data.CMCompanyEF
                 CreateNewSystemViews();
                 DBVersion = new COMPANY { VERSION = 0, KEYFIELD = "EFIX", SBUFFER = "", DBUFFER = 23 };
                 COMPANies.Add(DBVersion);
+                SaveChanges();
             }
             if (DBVersion == null)
             {

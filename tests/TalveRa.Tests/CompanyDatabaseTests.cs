@@ -80,10 +80,13 @@ namespace TalveRa.Tests
                 Assert.True(Index("ALTER VIEW [dbo].[SystemObjects]") < Index("allmodulepermissions"));
                 Assert.Equal(1, sql.Count(s => s.Contains("CREATE TABLE [dbo].[Schedules]")));   // not created twice
                 Assert.True(sql.FindLastIndex(s => s.StartsWith("IF NOT EXISTS (SELECT * FROM sys.views")) > Index("allmodulepermissions"));
-                var insert = server.Commands.Last();
-                Assert.StartsWith("INSERT [dbo].[COMPANY]", insert.Sql);
+                var insert = server.Commands.Single(c => c.Sql.StartsWith("INSERT [dbo].[COMPANY]"));
+                Assert.True(server.Commands.IndexOf(insert) < Index("ALTER VIEW [dbo].[SystemObjects]"));   // level 23 is stored before the fix-ups run
                 Assert.Equal("EFIX", insert.Parameters["1"]);
-                Assert.Equal(48, insert.Parameters["3"]);
+                Assert.Equal(23, insert.Parameters["3"]);
+                var update = server.Commands.Last();
+                Assert.StartsWith("UPDATE [dbo].[COMPANY]", update.Sql);
+                Assert.Contains(48, update.Parameters.Values);
 
                 var entries = EntriesSince(logged).Select(e => e.Message).ToList();
                 Assert.Equal("Applying System Fix Up 127.0.0.1/CMCompanyA", entries.First());
