@@ -13,10 +13,8 @@ namespace TalveRa.Data.CMCompanyEF
     {
 
         /// <summary>
-        /// The key is header UID, ACCOUNT, SEASON, INVNUMBR and TRANTYPE, which is the same for
-        /// every line of an invoice. EF identity resolution can then return the first line's object
-        /// for every row, so queries that need each line should use AsNoTracking or project the
-        /// columns.
+        /// The key is header UID, ACCOUNT, SEASON, INVNUMBR, TRANTYPE and LINENUMB, so each line of
+        /// an invoice has its own key.
         /// </summary>
         [Key]
         [Column(Order = 0)]
@@ -229,9 +227,10 @@ namespace TalveRa.Data.CMCompanyEF
         public string INCOTERMS { get; set; }
 
         /// <summary>
-        /// Column Order means nothing without Key, so LINENUMB, LineSeason and PRODUCT do not join
-        /// the key; StringLength does not apply to a short.
+        /// LINENUMB joins the key; Column Order means nothing without Key, so LineSeason and PRODUCT
+        /// do not join it; StringLength does not apply to a short.
         /// </summary>
+        [Key]
         [Column(Order = 5)]
         [StringLength(4)]
         [Required]

@@ -204,6 +204,28 @@ namespace TalveRa.Tests
         }
 
         [Fact]
+        public void InvoiceExportLinesKeepTheirOwnData()
+        {
+            object Value(string column, short line)
+            {
+                var type = typeof(InvoiceExportView).GetProperty(column).PropertyType;
+                return column == "UID" ? 7 : column == "LINENUMB" ? line : column == "PRODUCT" ? "P" + line
+                    : type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+            }
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s =>
+                {
+                    var columns = Regex.Matches(s.Sql, @"\[Extent1\]\.\[\w+\] AS \[(\w+)\]").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+                    return PlayedServer.Rows(columns, columns.Select(c => Value(c, 1)).ToArray(), columns.Select(c => Value(c, 2)).ToArray());
+                };
+                var lines = db.InvoiceExportViews.Where(v => v.UID == 7).ToList();
+                Assert.Equal(new[] { "P1", "P2" }, lines.Select(l => l.PRODUCT));
+            }
+        }
+
+        [Fact]
         public void ProcedureWrappersSendNameAndParametersAndReadRows()
         {
             using (var server = new PlayedServer())
