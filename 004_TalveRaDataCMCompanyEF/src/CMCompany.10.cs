@@ -191,13 +191,13 @@ where not exists(select uid from dbo.[TableEditorDetailDefinitionsCustomer] c wh
 ";
                 Database.ExecuteSqlCommand(commandText);
 
-                // Standard detail culture rows are hidden per ScreenID, so one customer row for a
-                // screen hides every standard row for that screen in all cultures.
+                // A standard detail culture row is hidden only when a customer row exists for the
+                // same ScreenID, ColumnName and Culture.
                 commandText = @"CREATE VIEW [dbo].[TableEditorDetailDefinitionsCultureMerge] as
 select * from dbo.[TableEditorDetailDefinitionsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailDefinitionsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ";
                 Database.ExecuteSqlCommand(commandText);
 
@@ -213,7 +213,7 @@ where not exists(select uid from dbo.[TableEditorDetailValidationsCustomer] c wh
 select * from dbo.[TableEditorDetailValidationsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailValidationsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ";
                 Database.ExecuteSqlCommand(commandText);
 

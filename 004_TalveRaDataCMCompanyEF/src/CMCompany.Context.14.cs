@@ -63,15 +63,14 @@ CREATE TABLE [dbo].[TableEditorDetailDefinitionsCulture](
                 #endregion
 
                 #region View TableEditorDetailDefinitionsCultureMerge
-                // The match is on ScreenID only. Any customer label row for a screen hides all
-                // default labels of that screen, in every culture and for every column. This
-                // differs from the header culture view, which also matches on Culture.
+                // The match is on ScreenID, ColumnName and Culture, so a customer label row hides
+                // only the default label of its own column in its own culture.
                 sql = @"
 CREATE VIEW [dbo].[TableEditorDetailDefinitionsCultureMerge] as
 select * from dbo.[TableEditorDetailDefinitionsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailDefinitionsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ";
                 this.Database.ExecuteSqlCommand(sql);
                 #endregion
@@ -296,7 +295,7 @@ CREATE VIEW [dbo].[TableEditorDetailValidationsCultureMerge] as
 select * from dbo.[TableEditorDetailValidationsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailValidationsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ";
                 this.Database.ExecuteSqlCommand(sql);
                 #endregion

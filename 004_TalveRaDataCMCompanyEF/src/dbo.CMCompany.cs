@@ -105,7 +105,7 @@ CREATE VIEW [dbo].[TableEditorDetailDefinitionsCultureMerge] as
 select * from dbo.[TableEditorDetailDefinitionsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailDefinitionsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailDefinitionsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ';
 
 IF NOT EXISTS (SELECT * FROM sys.views WHERE object_id = OBJECT_ID(N'[dbo].[TableEditorDetailDefinitionsMerge]'))
@@ -158,7 +158,7 @@ EXEC dbo.sp_executesql @statement = N'CREATE VIEW [dbo].[TableEditorDetailValida
 select * from dbo.[TableEditorDetailValidationsCultureCustomer]
 union
 select * from dbo.[TableEditorDetailValidationsCulture] m
-where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID);
+where not exists(select uid from dbo.[TableEditorDetailValidationsCultureCustomer] c where m.ScreenID = c.ScreenID and m.[ColumnName] = c.[ColumnName] and m.Culture = c.Culture);
 ';
 
 IF NOT EXISTS (SELECT * FROM sys.views WHERE object_id = OBJECT_ID(N'[dbo].[qTableEditorDetailValidations]'))
