@@ -34,11 +34,11 @@ namespace TalveRa.EventLogging
         {
             if (CheckSourceExists(source))
             {
-                // Long text is cut to its first 32000 characters, keeping it under the event log's
+                // Long text is cut to its first 31839 characters, keeping it under the event log's
                 // size limit for one entry.
-                if (text.Length > 32000)
+                if (text.Length > 31839)
                 {
-                    text = text.Substring(0, 32000);
+                    text = text.Substring(0, 31839);
                 }
                 EventLog.WriteEntry(source, text, type, (int)EventID);
                 

@@ -20,7 +20,7 @@ namespace TalveRa.Tests
             Assert.Equal("TalveRa.Tests", entry.Source);
             Assert.Equal(EventLogEntryType.Warning, entry.EntryType);
             Assert.Equal(13000, entry.InstanceId);
-            Assert.Equal(32000, entry.Message.Length);
+            Assert.Equal(31839, entry.Message.Length);
         }
 
         [Fact]
