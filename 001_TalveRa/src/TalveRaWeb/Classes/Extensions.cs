@@ -253,16 +253,16 @@ namespace TalveRaWeb.Classes
                 if (orderby != null)
                 {
                     parms = 0;
-                    foreach ( var ferfer in orderby )
+                    foreach ( var orderItem in orderby )
                     {
-                        string s3 = ferfer;
+                        string column = orderItem;
                         string sorter = "_A";
-                        if (s3.EndsWith("_A") || s3.EndsWith("_D"))
+                        if (column.EndsWith("_A") || column.EndsWith("_D"))
                         {
-                            sorter = s3.Substring(s3.Length - 2, 2);
-                            s3 = s3.Substring(0, s3.Length - 2);
+                            sorter = column.Substring(column.Length - 2, 2);
+                            column = column.Substring(0, column.Length - 2);
                         }
-                        sbSelect.Append(string.Format("{0}[{1}] {2}", parms == 0 ? " ORDER BY " : " , ", s3.Replace("]", "]]"), sorter == "_D" ? " DESC" :"" ));
+                        sbSelect.Append(string.Format("{0}[{1}] {2}", parms == 0 ? " ORDER BY " : " , ", column.Replace("]", "]]"), sorter == "_D" ? " DESC" :"" ));
                         parms++;
                     }
                 }
