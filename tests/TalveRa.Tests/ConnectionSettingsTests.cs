@@ -1,5 +1,6 @@
 using System.IO;
 using System.Xml;
+using Microsoft.Win32;
 using TalveRa.Data.CMCompanyEF;
 using Zalrifen.Shared.Utility;
 using Xunit;
@@ -51,13 +52,15 @@ namespace TalveRa.Tests
                 var dsn = CMConnection.EnCodeDsn("127.0.0.1", "", "cm_t", "", "", true, "SQLNCLI11", "False");
                 CMConnection.WriteRegistryBinary(CompanyKey, "DS Connection", Crypto.StringEncrypt(dsn));
 
-                CMConnection.LoadDsn("T", "Company Data Source", "TalveRa Company Database", out var loaded, out var server, out _, out var database, out _, out _, out var trusted, out var provider, out _);
+                CMConnection.LoadDsn("T", "Company Data Source", "TalveRa Company Database", out var loaded, out var server, out _, out var database, out _, out _, out var trusted, out var provider, out var autoTranslate);
 
                 Assert.Equal("Persist Security Info=true;Initial Catalog=cm_t;Data Source=127.0.0.1;Integrated Security=SSPI", loaded);
                 Assert.True(trusted);
                 Assert.Equal("SQLNCLI11", provider);
+                Assert.Equal("False", autoTranslate);   // the registry value's terminator is not read
                 var node = new AppSettings().GetConnection("T", "Company Data Source");
                 Assert.Equal("127.0.0.1", node.Attributes["Data_Source"].Value);
+                Assert.Equal("False", node.Attributes["Auto_Translate"].Value);
                 Assert.Equal("SSPI", node.Attributes["Integrated_Security"].Value);
 
                 // The next load reads the settings file alone.
@@ -148,6 +151,27 @@ namespace TalveRa.Tests
         {
             Assert.False(CMConnection.checkOLEDBProvider("NOSUCHPROVIDER"));
             Assert.Equal("MSOLEDBSQL", CMConnection.getDefaultProvider());
+
+            // Per-user provider settings are read when the machine has none.
+            Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Zalrifen"));
+            using (var key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Zalrifen"))
+            {
+                try
+                {
+                    key.SetValue("Providers", new[] { "NOSUCHPROVIDER" }, RegistryValueKind.MultiString);
+                    key.SetValue("Default Provider", "SQLNCLI11");
+                    CMConnection.loadProviders();
+                    Assert.Equal("SQLNCLI11", CMConnection.getDefaultProvider());
+                }
+                finally
+                {
+                    key.SetValue("Providers", new[] { "MSOLEDBSQL", "SQLNCLI11", "SQLNCLI10", "SQLOLEDB.1" }, RegistryValueKind.MultiString);
+                    key.SetValue("Default Provider", "MSOLEDBSQL");
+                    CMConnection.loadProviders();
+                    key.DeleteValue("Providers");
+                    key.DeleteValue("Default Provider");
+                }
+            }
         }
     }
 }

@@ -402,10 +402,10 @@ namespace TalveRa.Data.CMCompanyEF
             {
                 if (dbKey != null)
                 {
-                    // The bytes are decoded as ASCII, so the NUL that WriteRegistryBinary appends
-                    // is still on the end of the string.
+                    // The bytes are decoded as ASCII, and the NUL that WriteRegistryBinary appends
+                    // is dropped.
                     var value = (byte[])dbKey.GetValue(itemName);
-                    sItemValue = System.Text.Encoding.ASCII.GetString(value);
+                    sItemValue = System.Text.Encoding.ASCII.GetString(value).TrimEnd((char)0);
                     dbKey.Close();
                 }
             }
@@ -755,8 +755,7 @@ namespace TalveRa.Data.CMCompanyEF
                 {
                     using (var registryKey = localHKLM64.OpenSubKey("SOFTWARE\\Zalrifen"))
                     {
-                        if (registryKey == null) return;
-
+                        if (registryKey != null)
                         foreach (var rk in registryKey.GetValueNames())
                         {
                             if (rk == "Providers" && registryKey.GetValueKind("Providers") == RegistryValueKind.MultiString)
