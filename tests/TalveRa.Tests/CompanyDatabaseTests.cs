@@ -96,6 +96,28 @@ namespace TalveRa.Tests
         }
 
         [Fact]
+        public void UpgradeFromLevel17WithTableEditorTables()
+        {
+            var objects = new HashSet<string> { "SystemObjects", "SystemColumns", "CloudMenus", "Cultures", "TableEditorHeaderDefinitions" };
+            // As SQL Server does, a DROP VIEW of a view that is already gone fails.
+            var dropped = new HashSet<string>();
+            object DropView(PlayedServer.Sent s)
+            {
+                var drop = Regex.Match(s.Sql, @"^DROP VIEW dbo\.\[(\w+)\]");
+                return drop.Success && !dropped.Add(drop.Groups[1].Value) ? throw new InvalidOperationException("Cannot drop the view " + drop.Groups[1].Value) : (object)null;
+            }
+            using (var server = new PlayedServer { Answer = Database(objects, 17, DropView) })
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                Assert.True(db.DatabaseFixUps());
+                Assert.Contains("TableEditorDetailDefinitionsCultureMerge", dropped);
+                Assert.Contains(48, server.Commands.Last().Parameters.Values);
+                // Folder nodes (NULL LinkID) do not keep export headers out of the menu.
+                Assert.Contains(server.Sql, s => s.Contains("where UID not in (select LinkID from [dbo].[DataExportMenu] where LinkID is not null)"));
+            }
+        }
+
+        [Fact]
         public void DatabaseFixUpsAtLastLevelChangesNothing()
         {
             var objects = new HashSet<string> { "SystemObjects", "SystemColumns", "CloudMenus", "Cultures", "TableEditorHeaderDefinitions", "DataExportHeader", "Schedules" };

@@ -309,7 +309,6 @@ namespace TalveRa.Data.CMCompanyEF
                 //views
 
                 DropView("TableEditorDetailDefinitionsCultureMerge");
-                DropView("TableEditorDetailDefinitionsCultureMerge");
                 DropView("TableEditorDetailDefinitionsMerge");
                 DropView("TableEditorHeaderDefinitionsCultureMerge");
                 DropView("TableEditorDetailValidationsMerge");

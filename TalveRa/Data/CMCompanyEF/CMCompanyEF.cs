@@ -111,11 +111,11 @@ SELECT teh.[UID]
                 try
                 {
                     // Gives every DataExportHeader without a menu entry a top-level entry (Parent
-                    // 0, Type 0), so repeated runs add no duplicates. If LinkID holds a NULL, NOT
-                    // IN matches nothing and no rows are inserted. Failures are ignored.
+                    // 0, Type 0), so repeated runs add no duplicates. Folder nodes' NULL LinkIDs are
+                    // left out, as NOT IN against a NULL matches nothing. Failures are ignored.
                     sql = @"insert into [dbo].[DataExportMenu]([Parent],[Type],[LinkID],[Name])
 select 0, 0, UID, null from dbo.DataExportHeader
-where UID not in (select LinkID from [dbo].[DataExportMenu]);";
+where UID not in (select LinkID from [dbo].[DataExportMenu] where LinkID is not null);";
                     Database.ExecuteSqlCommand(sql);
                 }
                 catch (Exception)
