@@ -248,6 +248,21 @@ namespace TalveRa.Tests
         }
 
         [Fact]
+        public void InvoiceHeaderAndLineSave()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                db.INVHHEADs.Add(new INVHHEAD(true) { ACCOUNT = "A1", SEASON = "S", INVNUMBR = 5, TRANTYPE = "I", TRANDATE = DateTime.Today, DATETEXT = "20240305", INVCDATE = "20240305" });
+                db.InvoiceDetails.Add(new InvoiceDetail { ACCOUNT = "A1", TRANDATE = "20240305", INVNUMBR = 5, TRANTYPE = "I", LINENUMB = 1, SEASON = "S", PRODUCT = "P1" });
+                Assert.Equal(2, db.SaveChanges());
+                Assert.Contains(server.Sql, s => s.StartsWith("INSERT [dbo].[_InvoiceHeader]"));
+                var line = server.Commands.Single(c => c.Sql.StartsWith("INSERT [dbo].[InvoiceDetails]"));
+                Assert.Contains((short)1, line.Parameters.Values);
+            }
+        }
+
+        [Fact]
         public void ProcedureWrappersSendNameAndParametersAndReadRows()
         {
             using (var server = new PlayedServer())

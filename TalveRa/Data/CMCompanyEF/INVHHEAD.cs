@@ -158,10 +158,9 @@ namespace TalveRa.Data.CMCompanyEF
         public string SEASON { get; set; }
 
         /// <summary>
-        /// StringLength has no effect on a DateTime property; the column is mapped by its CLR type,
-        /// and because it is not nullable it can never hold null.
+        /// The column is mapped by its CLR type, and because it is not nullable it can never hold
+        /// null.
         /// </summary>
-        [StringLength(8)]
         [Logging(TableName="INVHHEADLog", ShortTableName="INVHHEADLog", LongCompanyKey=true, ShortCompanyKey=true)]
         public DateTime TRANDATE { get; set; }
 
@@ -217,7 +216,6 @@ namespace TalveRa.Data.CMCompanyEF
         [StringLength(50)]
         public string SPECINST { get; set; }
 
-        [StringLength(8)]
         public DateTime? DESPDATE { get; set; }
 
         [StringLength(12)]
@@ -271,7 +269,6 @@ namespace TalveRa.Data.CMCompanyEF
         [Logging(TableName = "INVHHEADLog", ShortTableName = "INVHHEADLog", LongCompanyKey = true, ShortCompanyKey = true)]
         public decimal? CASH_DIS { get; set; }
 
-        [StringLength(8)]
         public DateTime? DUE_DATE { get; set; }
 
         public bool? WRAPPED { get; set; }

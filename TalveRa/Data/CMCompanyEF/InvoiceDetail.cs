@@ -40,11 +40,10 @@ namespace TalveRa.Data.CMCompanyEF
         public string TRANTYPE { get; set; }
 
         /// <summary>
-        /// StringLength has no effect on a short; LINENUMB is mapped as a numeric column.
+        /// LINENUMB is mapped as a numeric column.
         /// </summary>
         [Key]
         [Column(Order = 4)]
-        [StringLength(4)]
         [Logging(TableName = "INVDLOG", LongCompanyKey = true, ShortCompanyKey = true)]
         public short LINENUMB { get; set; }
 
