@@ -289,15 +289,11 @@ namespace TalveRa.Classes
             {
                 CMSystem retit = null;
 
-                // A context is returned only when SystemDatabase differs from the one sysdb last
-                // opened. Otherwise this returns null, so callers must handle null.
-                if (_sysdb_name != SystemDatabase)
+                // Like tempdb, this builds a new context on every read; the caller disposes it.
+                if (SystemDatabase != null)
                 {
-                    if (SystemDatabase != null)
-                    {
-                        retit = CMSystem.CreateConnection(SystemDatabase);
-                        retit.Database.CommandTimeout = DBCommandTimeout;
-                    }
+                    retit = CMSystem.CreateConnection(SystemDatabase);
+                    retit.Database.CommandTimeout = DBCommandTimeout;
                 }
 
                 return retit;
@@ -653,9 +649,7 @@ namespace TalveRa.Classes
         {
             try
             {
-                // This checks Operator, not the UserName being queried, so a null Operator returns
-                // null even when UserName is set.
-                if (sysdb != null && Operator != null)
+                if (sysdb != null && UserName != null)
                 {
                     return await sysdb.USERDATAs.Where(ud => ud.OPERATOR == UserName && ud.RECKEY == key).Select(ud => ud.USERDATA1).FirstOrDefaultAsync();
                 }
@@ -1229,9 +1223,7 @@ namespace TalveRa.Classes
         {
             try
             {
-                // This needs a non-null Operator even though Operator is not part of the lookup
-                // key here.
-                if (sysdb != null && Operator != null)
+                if (sysdb != null)
                 {
                     var ud = await sysdb.SYSTEMs.Where(ud => ud.TYPE == area && ud.KEYFIELD == key && ud.SUBKEY == subkey).FirstOrDefaultAsync();
 

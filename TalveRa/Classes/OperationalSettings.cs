@@ -1006,9 +1006,8 @@ namespace TalveRa.Classes
                 if (_PriceCaptionMaxQuantity == null)
                 {
                     var settings = loadkey("0098", 200);
-                    // Reads the same positions 0 to 2 as PriceCaptionMinQuantity, so both
-                    // properties always return the same value.
-                    if (int.TryParse(settings.Substring(0, 2), out int _result))
+                    // Positions 3 to 4 hold a two-digit quantity.
+                    if (int.TryParse(settings.Substring(2, 2), out int _result))
                     {
                         _PriceCaptionMaxQuantity = _result;
                     }

@@ -137,6 +137,30 @@ namespace TalveRa.Tests
         }
 
         [Fact]
+        public async Task SystemDataByKeysWithoutOperator()
+        {
+            using (var server = new PlayedServer())
+            {
+                var helper = new BaseHelper(new CMCompany("CMCompanyA")) { SystemDatabase = "CMSystem" };
+                server.Answer = s => PlayedServer.Rows(new[] { "USERDATA1" }, new object[] { "wide" });
+                Assert.Equal("wide", await helper.getUserDataAsync("layout", "OP2"));
+                Assert.Equal(new object[] { "OP2", "layout" }, server.Commands.Last().Parameters.Values.ToArray());
+
+                server.Answer = s => null;
+                await helper.saveSystemDataNoDAsync("MAIL", "host", "", "smtp.example.test");
+                var insert = server.Commands.Last();
+                Assert.StartsWith("INSERT [dbo].[SYSTEM]", insert.Sql);
+                Assert.Equal(new object[] { "MAIL", "host", "", "smtp.example.test" }, insert.Parameters.Values.Take(4).ToArray());
+
+                using (var temp = helper.tempsysdb)   // a new context even after sysdb was used
+                {
+                    Assert.NotNull(temp);
+                    Assert.NotSame(helper.sysdb, temp);
+                }
+            }
+        }
+
+        [Fact]
         public void SystemDatabaseFromStoredSettingsWithoutConfigName()
         {
             using (new SettingsSandbox())
