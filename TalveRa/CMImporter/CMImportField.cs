@@ -55,9 +55,9 @@ namespace TalveRa.CMImporter
                 switch (TType)
                 {
                     case "String":
-                        // A DataSize of -1 means varchar(max). Any other value, including the
-                        // default 0, is used as the length exactly as given.
-                        if (DataSize == -1)
+                        // A DataSize of -1, or the default 0 (unset), means varchar(max). Any
+                        // other value is used as the length exactly as given.
+                        if (DataSize == -1 || DataSize == 0)
                         {
                             return ("[" + FieldName + "] varchar(max) NULL,");
                         }
@@ -275,8 +275,7 @@ namespace TalveRa.CMImporter
 
             switch (typeof(T).Name)
             {
-                // Strings are set here but Valid is not set, so it stays false after the failed
-                // conversion above.
+                // Strings take the value's text.
                 case "String":
                     if(UpperCase == true)
                     {
@@ -285,6 +284,7 @@ namespace TalveRa.CMImporter
                     {
                         FieldValue = (T)Convert.ChangeType(_ImportValue.ToString(), typeof(T));
                     }
+                    Valid = true;
                     break;
 
                 case "DateTime":

@@ -106,6 +106,9 @@ namespace TalveRa.Tests
             var code = new CMImportField<string>("CODE", 4, false, CMImportFieldLevels.LINEDETAILS, null) { UpperCase = true };
             code.SetValue("ab1");
             Assert.Equal("AB1", code.Value);
+            code.SetValue(new TimeSpan(1, 30, 0));   // no IConvertible: taken as its text
+            Assert.True(code.Valid);
+            Assert.Equal("01:30:00", code.Value);
         }
 
         [Fact]
@@ -149,6 +152,7 @@ namespace TalveRa.Tests
         {
             Assert.Equal("[S] varchar(10) NULL,", new CMImportField<string>("S", 0, false, CMImportFieldLevels.LINEDETAILS, null) { DataSize = 10 }.SQLDef);
             Assert.Equal("[S] varchar(max) NULL,", new CMImportField<string>("S", 0, false, CMImportFieldLevels.LINEDETAILS, null) { DataSize = -1 }.SQLDef);
+            Assert.Equal("[S] varchar(max) NULL,", new CMImportField<string>("S", 0, false, CMImportFieldLevels.LINEDETAILS, null).SQLDef);
             Assert.Equal("[D] numeric(18,4) NULL,", new CMImportField<decimal>("D", 0, false, CMImportFieldLevels.LINEDETAILS, null).SQLDef);
             Assert.Equal("[U] int NULL,", new CMImportField<uint>("U", 0, false, CMImportFieldLevels.LINEDETAILS, null).SQLDef);
             Assert.Equal("[T] DateTime NULL,", new CMImportField<DateTime>("T", 0, false, CMImportFieldLevels.HEADERDETAILS, null).SQLDef);
