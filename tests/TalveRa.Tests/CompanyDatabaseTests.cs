@@ -226,6 +226,29 @@ namespace TalveRa.Tests
         }
 
         [Fact]
+        public void ModelKeysMenuCulturesOnLuidAndReadsViewsAsTheUpgradeNamesThem()
+        {
+            using (var server = new PlayedServer())
+            using (var db = new CMCompany("CMCompanyA"))
+            {
+                server.Answer = s => s.Sql.StartsWith("INSERT") ? PlayedServer.Rows(new[] { "luid" }, new object[] { 3 })
+                    : PlayedServer.Rows(new[] { "luid", "uid", "Culture", "text", "helptag" }, new object[] { 1, 12, "en-GB", "Orders", null }, new object[] { 2, 12, "nl-NL", "Bestellingen", null });
+                Assert.Equal(new[] { "en-GB", "nl-NL" }, db.CloudMenusCultures.Where(c => c.uid == 12).ToList().Select(c => c.Culture));
+
+                db.CloudMenusCultures.Add(new CloudMenusCulture { uid = 12, Culture = "nl-NL", text = "Orders" });
+                db.SaveChanges();
+                var insert = server.Commands.Last();
+                Assert.StartsWith("INSERT [dbo].[CloudMenusCulture]([uid], [Culture], [text], [helptag])", insert.Sql);
+                Assert.Equal(12, insert.Parameters["0"]);
+
+                server.Answer = s => null;
+                db.C_ComInvOrderDesignDetails.ToList();
+                Assert.Contains("FROM [dbo].[_ComInvOrderDesignDetails]", server.Sql.Last());
+                Assert.Contains("[Extent1].[ACCOUNT NO] AS [ACCOUNT NO]", server.Sql.Last());
+            }
+        }
+
+        [Fact]
         public void InvoiceExportLinesKeepTheirOwnData()
         {
             object Value(string column, short line)
