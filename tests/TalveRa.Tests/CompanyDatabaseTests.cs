@@ -253,8 +253,8 @@ namespace TalveRa.Tests
         {
             object Value(string column, short line)
             {
-                var type = typeof(InvoiceExportView).GetProperty(column).PropertyType;
-                return column == "UID" ? 7 : column == "LINENUMB" ? line : column == "PRODUCT" ? "P" + line
+                var type = typeof(InvoiceExportView).GetProperty(column)?.PropertyType ?? typeof(object);
+                return column == "UID" ? 7 : column == "LINENUMB" ? line : column == "PRODUCT" ? "P" + line : column == "LineUID" ? 100 + line
                     : type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
             }
             using (var server = new PlayedServer())
@@ -267,6 +267,8 @@ namespace TalveRa.Tests
                 };
                 var lines = db.InvoiceExportViews.Where(v => v.UID == 7).ToList();
                 Assert.Equal(new[] { "P1", "P2" }, lines.Select(l => l.PRODUCT));
+                Assert.Equal(new[] { 101, 102 }, lines.Select(l => l.LineUID));
+                Assert.Contains("[Extent1].[FREIGHT] AS [FREIGHT]", server.Sql.Last());
             }
         }
 

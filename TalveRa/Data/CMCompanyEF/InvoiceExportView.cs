@@ -320,20 +320,18 @@ namespace TalveRa.Data.CMCompanyEF
         public string DESIGN { get; set; }
 
         /// <summary>
-        /// Line UID mapped to a column named UID, while the key property UID maps by convention to
-        /// the same name. The view must resolve the two to distinct values, or both properties read
-        /// one column.
+        /// Line UID, read from the view's LineUID column, as the header UID holds the UID column.
         /// </summary>
-        [Column("UID")]
+        [Column("LineUID")]
         public int LineUID { get; set; }
 
         public int INVUID { get; set; }
 
         /// <summary>
         /// Line CONSOLDATED, under the same naming rule as LineUID: the header CONSOLDATED above
-        /// maps to the same column name.
+        /// holds the CONSOLDATED column.
         /// </summary>
-        [Column("CONSOLDATED")]
+        [Column("LineConsolidated")]
         public bool? LineConsolidated { get; set; }
 
         public decimal ROYALTY { get; set; }
